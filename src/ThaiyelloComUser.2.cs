@@ -1,0 +1,10 @@
+using AngleSharp.Dom;
+using Z.ExtensionMethods;
+
+namespace Obsalin
+{
+    public class ThaiyelloComUser
+    {
+        public ThaiyelloComUserData Data { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Obsalin
+{
+    public class ThaiyelloComUser
+    {
+        public ThaiyelloComUserData data { get; set; }
+    }
+
+}
