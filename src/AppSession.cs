@@ -2,6 +2,7 @@
  * Holds one session's mutable state; the constructor creates every list empty and zeroes the
  * counters, and SetData later swaps in result and log lists and stamps the update time.
  */
+using Obsalin.Models;
 using System.Collections.Generic;
 
 namespace Obsalin;
@@ -20,7 +21,7 @@ public class AppSession
     public int ScrollKe { get; set; }
     public bool IsProcessing { get; set; }
     public bool IsStopScroll { get; set; }
-    public AppSettings Cfg { get; set; }
+    public AppSettings Config { get; set; }
     public List<LeadTarget> Targets { get; set; }
     public List<Lead> Results { get; set; }
     public List<Log> Logs { get; set; }
@@ -49,7 +50,7 @@ public class AppSession
         ScrollKe = 1;
         IsProcessing = false;
         IsStopScroll = false;
-        Cfg = cfg;
+        Config = cfg;
         Targets = new List<LeadTarget>();
         Results = new List<Lead>();
         Logs = new List<Log>();

@@ -1,25 +1,49 @@
+using Microsoft.Web.WebView2.Core;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
 namespace Obsalin
 {
-    public class AppSettings
-    {
+	public class AppSettings
+	{
+		public string PhoneFormat { get; set; }
 
-        public string PhoneFormat { get; set; } = global::Module1.SERT("", 1347045775)!;
+		public string FilterPhoneInitial { get; set; }
 
-        public string FilterPhoneInitial { get; set; } = Module1.SERT("봧봪봩봪봨", 74366225)!;
-        public string Username { get; set; } = "";
+		public string Username { get; set; }
 
-        public string Password { get; set; } = "";
+		public string Password { get; set; }
 
-        public bool IsSaveOnlyHasPhone { get; set; } = false;
+		public bool IsSaveOnlyHasPhone { get; set; }
 
-        public int IntervalListMin { get; set; } = 1;
-        public int IntervalListMax { get; set; } = 5;
+		public int IntervalListMin { get; set; }
 
-        public int IntervalNextPageMin { get; set; } = 1;
-        public int IntervalNextPageMax { get; set; } = 5;
-        public int IntervalDetailMin { get; set; } = 1;
-        public int IntervalDetailMax { get; set; } = 5;
+		public int IntervalListMax { get; set; }
 
-        public string FilterUrls { get; set; } = global::Module1.SERT("", 1574317106)!;
-    }
+		public int IntervalNextPageMin { get; set; }
+
+		public int IntervalNextPageMax { get; set; }
+
+		public int IntervalDetailMin { get; set; }
+
+		public int IntervalDetailMax { get; set; }
+
+		public string FilterUrls { get; set; }
+
+		public AppSettings()
+		{
+			Username = "";
+			Password = "";
+			PhoneFormat = "";
+			FilterPhoneInitial = "";
+			IsSaveOnlyHasPhone = false;
+			IntervalListMin = 1;
+			IntervalListMax = 5;
+			IntervalNextPageMin = 1;
+			IntervalNextPageMax = 5;
+			IntervalDetailMin = 1;
+			IntervalDetailMax = 5;
+			FilterUrls = "";
+		}
+	}
 }

@@ -161,6 +161,7 @@ namespace Obsalin
             this.Username.Text = "Username";
             this.Username.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.Username.Watermark = "";
+            this.Username.TextChanged += new System.EventHandler(this.Username_TextChanged);
             // 
             // LblUsername
             // 
@@ -320,6 +321,7 @@ namespace Obsalin
             this.IntervalDetailMax.Text = "0";
             this.IntervalDetailMax.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.IntervalDetailMax.Watermark = "";
+            this.IntervalDetailMax.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // LblSecond3
             // 
@@ -350,6 +352,7 @@ namespace Obsalin
             this.IntervalDetailMin.Text = "0";
             this.IntervalDetailMin.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.IntervalDetailMin.Watermark = "";
+            this.IntervalDetailMin.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // LblIntervalDetail
             // 
@@ -379,6 +382,7 @@ namespace Obsalin
             this.IntervalNextPageMax.Text = "0";
             this.IntervalNextPageMax.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.IntervalNextPageMax.Watermark = "";
+            this.IntervalNextPageMax.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // LblSecond2
             // 
@@ -409,6 +413,7 @@ namespace Obsalin
             this.IntervalNextPageMin.Text = "0";
             this.IntervalNextPageMin.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.IntervalNextPageMin.Watermark = "";
+            this.IntervalNextPageMin.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // LblIntervalNextPage
             // 
@@ -438,6 +443,7 @@ namespace Obsalin
             this.IntervalListMax.Text = "0";
             this.IntervalListMax.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.IntervalListMax.Watermark = "";
+            this.IntervalListMax.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // LblSecond1
             // 
@@ -468,6 +474,7 @@ namespace Obsalin
             this.IntervalListMin.Text = "0";
             this.IntervalListMin.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.IntervalListMin.Watermark = "";
+            this.IntervalListMin.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // LblIntervalList
             // 
@@ -494,6 +501,7 @@ namespace Obsalin
             this.FilterUrls.TabIndex = 104;
             this.FilterUrls.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.FilterUrls.Watermark = "";
+            this.FilterUrls.TextChanged += new System.EventHandler(this.FilterUrls_TextChanged);
             // 
             // LblFilterUrls
             // 

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
+using Obsalin.Shared;
 using Sunny.UI;
 
 namespace Obsalin
@@ -13,43 +14,6 @@ namespace Obsalin
         AppSession Session;
 
         bool SdhInit = false;
-
-        IContainer components = null;
-
-        UITabControl Tab1;
-        TabPage TabOptions;
-        TabPage TabFilters;
-        UITextBox FilterUrls;
-        UILabel LblFilterUrls;
-        UILabel LblSecond1;
-        UITextBox IntervalListMin;
-        UILabel LblIntervalList;
-        UILabel uiLabel11;
-        UITextBox IntervalListMax;
-        UILabel uiLabel7;
-        UITextBox IntervalNextPageMax;
-        UILabel LblSecond2;
-        UITextBox IntervalNextPageMin;
-        UILabel LblIntervalNextPage;
-        UILabel uiLabel1;
-        UITextBox IntervalDetailMax;
-        UILabel LblSecond3;
-        UITextBox IntervalDetailMin;
-        UILabel LblIntervalDetail;
-        UISymbolButton BtnReset;
-        UITextBox Password;
-        UILabel LblPassword;
-        UITextBox Username;
-        UILabel LblUsername;
-        UILabel LblLogin;
-        UILabel LblInterval;
-        UILabel LblOptions;
-        UICheckBox IsSaveOnlyHasPhone;
-        UILabel FilterPhoneInitialInfo;
-        UITextBox FilterPhoneInitial;
-        UILabel LblPhoneFormat;
-        UILabel LblFilterPhoneInitial;
-        UIComboBox PhoneFormat;
 
         public FrmThaiyelloComSetting(AppSession session)
         {
@@ -65,13 +29,13 @@ namespace Obsalin
 
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Session.Cfg.PhoneFormat = PhoneFormat.Text;
+            Session.Config.PhoneFormat = PhoneFormat.Text;
             if (SdhInit) SetFilterPhoneInitial();
         }
 
         private void FrmThaiyelloComSetting_Load(object sender, EventArgs e)
         {
-            SetCfg(Session.Cfg);
+            SetCfg(Session.Config);
             SdhInit = true;
             SetFilterPhoneInitial();
         }
@@ -84,12 +48,34 @@ namespace Obsalin
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
         {
-            Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+            Session.Config.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
         }
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
             if (SdhInit) SetFilterPhoneInitial();
+        }
+
+        private void Username_TextChanged(object sender, EventArgs e)
+        {
+            Session.Config.Username = Username.Text;
+        }
+
+        /// <summary>Keeps the value as it was while the box holds no whole number.</summary>
+        private void Interval_TextChanged(object sender, EventArgs e)
+        {
+            if (!int.TryParse(((UITextBox)sender).Text, out int value)) return;
+            if (sender == IntervalListMin) Session.Config.IntervalListMin = value;
+            else if (sender == IntervalListMax) Session.Config.IntervalListMax = value;
+            else if (sender == IntervalNextPageMin) Session.Config.IntervalNextPageMin = value;
+            else if (sender == IntervalNextPageMax) Session.Config.IntervalNextPageMax = value;
+            else if (sender == IntervalDetailMin) Session.Config.IntervalDetailMin = value;
+            else Session.Config.IntervalDetailMax = value;
+        }
+
+        private void FilterUrls_TextChanged(object sender, EventArgs e)
+        {
+            Session.Config.FilterUrls = FilterUrls.Text;
         }
 
         public void SetCfg(AppSettings cfg)
@@ -117,7 +103,7 @@ namespace Obsalin
 
         public void TranslateForm()
         {
-            var c = CT.Current;
+            var c = ConfigText.Current;
             Text = c.Options;
 
             TabOptions.Text = c.Options;
@@ -149,7 +135,7 @@ namespace Obsalin
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(Module1.SERT("䂻", 1892827292), "");
-                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
+                Session.Config.FilterPhoneInitial = FilterPhoneInitial.Text;
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
@@ -158,7 +144,7 @@ namespace Obsalin
                     beforePhoneFormat = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("ᆕ", 909447613), Module1.SERT("펪", 1001902979));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var fs = FilterPhoneInitial.Text.Split(Module1.SERT("匭", 929714966), StringSplitOptions.None);
+                        var fs = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("匭", 929714966) }, StringSplitOptions.None);
                         List<string> fsList = new List<string>();
                         foreach (var item in fs)
                         {
@@ -173,16 +159,7 @@ namespace Obsalin
                 App.Debug("ex: " + ex.Message, Module1.SERT("씔씣씣씾씣", 1925104977));
             }
 
-            FilterPhoneInitialInfo.Text = $"{outputs}" + Module1.SERT("鎸鎶", 52925334) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+            FilterPhoneInitialInfo.Text = $"{outputs}" + Module1.SERT("鎸鎶", 52925334) + Sunny.UI.BaseConfig<ConfigText>.Current.PhoneInitial;
         }
     }
 }
