@@ -117,7 +117,7 @@ namespace Obsalin
             BtnExportToExcel.Visible = Result.Datas.Count > 0;
             timerSaveSetting.Enabled = false;
             timerSaveToDb.Enabled = false;
-            Session.LastUpdate = DateTime.Now;
+            Session.LastUpdate = DateTime.UtcNow;
             SaveSession(false);
         }
 
@@ -161,7 +161,7 @@ namespace Obsalin
             Progres.Maximum = Progres.Value + 1 + Session.Targets.Count;
             IncrementProgress();
 
-            var seconds = Random.Next(Session.Config.IntervalDetailMin, Session.Config.IntervalDetailMax + 1);
+            var seconds = Random.Next(Session.Config.IntervalDetailMin, Math.Max(Session.Config.IntervalDetailMin, Session.Config.IntervalDetailMax) + 1);
             TimerWaiting.Interval = Math.Max(1, seconds * 1000);
             Waiting.Visible = true;
             TimerWaiting.Start();

@@ -59,7 +59,9 @@ namespace Obsalin.Tests
         {
             using (var server = Users())
             {
-                var plugin = Host.Load("failed", SessionWith("failed", server.Root + "missing", server.Root + "no-phone"));
+                var session = SessionWith("failed", server.Root + "missing", server.Root + "no-phone");
+                session.Config.IntervalDetailMin = 2; // above the max: waits the min
+                var plugin = Host.Load("failed", session);
                 var proses = Host.Find<Button>(plugin.FrmPlugin, "BtnProses");
 
                 proses.PerformClick();
