@@ -42,8 +42,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var def = new AppSettings();
-            SetCfg(def);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -159,7 +158,7 @@ namespace Obsalin
                 App.Debug("ex: " + ex.Message, Module1.SERT("씔씣씣씾씣", 1925104977));
             }
 
-            FilterPhoneInitialInfo.Text = $"{outputs}" + Module1.SERT("鎸鎶", 52925334) + Sunny.UI.BaseConfig<ConfigText>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = outputs + Module1.SERT("鎸鎶", 52925334) + Sunny.UI.BaseConfig<ConfigText>.Current.PhoneInitial;
         }
     }
 }
